@@ -67,6 +67,7 @@ namespace H7804RS
                 }
             }
             withBlock1 = null;
+            ofrmMASTER_GET_Rs.Dispose();
             mblnMasterGeted = false;
             return functionReturnValue;
         }
@@ -103,6 +104,7 @@ namespace H7804RS
             }
             catch (Exception e)
             {
+                mobjCommDB.psbログ出力ERR_LOG(Application.ProductName, strSQL, e);
                 // エラー処理
             }
 
@@ -189,6 +191,7 @@ namespace H7804RS
             }
             catch (Exception e)
             {
+                mobjCommDB.psbログ出力ERR_LOG(Application.ProductName, strSQL, e);
                 // エラー処理
                 functionReturnValue = -1;
             }

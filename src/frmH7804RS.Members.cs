@@ -81,8 +81,9 @@ namespace H7804RS
                 cmd.Dispose();
                 if (myReader.HasRows) intRtn = 1;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                mobjCommDB.psbログ出力ERR_LOG(System.Windows.Forms.Application.ProductName, strSQL, ex);
                 // エラー処理 (oraRead と同じく -1)
                 intRtn = -1;
             }
