@@ -1,7 +1,7 @@
 using System.Data;
 using Xunit;
 
-/// <summary>The rules the screen's jobs rest on (issue 7).</summary>
+/// <summary>The rules the screen's jobs rest on.</summary>
 public class RuleTests
 {
     [Fact]

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using FrmMaster_Get_Rs;
 using Xunit;
 
-/// <summary>One test for each job of the screen (issue 7), driven through the screen as a user does.</summary>
+/// <summary>One test for each job of the screen, driven through the screen as a user does.</summary>
 public class ScreenTests
 {
     [Fact]
