@@ -189,8 +189,7 @@ namespace H7804RS
                     // Every menu slot is cleared before refilling. Set_MenuItem only writes the
                     // slots that have items, so values from a previous receipt would otherwise
                     // remain in the unused slots.
-                    var loopTo = (int)Information.UBound(modReport.gudtMenu);
-                    for (i = 0; i <= loopTo; i++)
+                    for (i = 0; i <= Information.UBound(modReport.gudtMenu); i++)
                         modReport.gudtMenu[i].Clear();
                     Set_MenuItem(ref modReport.gudtMenu);
                     // The same data is rendered twice. The false variant gives the slip, and the
@@ -201,19 +200,19 @@ namespace H7804RS
                     var rpt用紙P = new rptBill(udtTenpo, true);
                     rpt用紙P.PageSettings.Margins.Top = 6.1f;
                     rpt用紙P.Run(false);
-                    GrapeCity.ActiveReports.Document.SectionDocument pdf = rpt伝票.Document;
-                    GrapeCity.ActiveReports.Document.SectionDocument pdf2 = rpt用紙P.Document;
+                    GrapeCity.ActiveReports.Document.SectionDocument doc伝票 = rpt伝票.Document;
+                    GrapeCity.ActiveReports.Document.SectionDocument doc用紙P = rpt用紙P.Document;
                     // Only the first page of each document is combined, so the receipt is assumed
                     // to fit on one page.
-                    pdf.Pages[0].Overlay(pdf2.Pages[0]);
+                    doc伝票.Pages[0].Overlay(doc用紙P.Pages[0]);
                     if (blnDebug)
                     {
-                        H7804RS.My.MyProject.Forms.frmViewH0401MT.Viewer1.Document = pdf;
+                        H7804RS.My.MyProject.Forms.frmViewH0401MT.Viewer1.Document = doc伝票;
                         H7804RS.My.MyProject.Forms.frmViewH0401MT.ShowDialog();
                     }
                     else
                     {
-                        H7804RS.My.MyProject.Forms.frmViewH0401MT.Viewer1.Document = pdf;
+                        H7804RS.My.MyProject.Forms.frmViewH0401MT.Viewer1.Document = doc伝票;
                         H7804RS.My.MyProject.Forms.frmViewH0401MT.Viewer1.Print(false, false, false);
                     }
                 }
@@ -222,12 +221,9 @@ namespace H7804RS
                     functionReturnValue = "領収書の印刷で店舗内容の取得に失敗しました";
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                ProjectData.SetProjectError(ex);
-                var ErrorX = ex;
                 functionReturnValue = "領収書の印刷でエラーが発生しました";
-                ProjectData.ClearProjectError();
             }
 
             return functionReturnValue;
@@ -260,16 +256,14 @@ namespace H7804RS
             intCnt = oraRead(strSQL, ref oda);
             if (intCnt == 1)
             {
-                var passFields0 = oda;
-                if (passFields0.Read())
+                if (oda.Read())
                 {
-                    udtTenpo.mstrNM = passFields0["NM"].ToString();
-                    udtTenpo.mstrADDR1 = passFields0["ADDR1"].ToString();
-                    udtTenpo.mstrADDR2 = passFields0["ADDR2"].ToString();
-                    udtTenpo.mstrTEL = passFields0["TEL"].ToString();
-                    udtTenpo.mstrFAX = passFields0["FAX"].ToString();
+                    udtTenpo.mstrNM = oda["NM"].ToString();
+                    udtTenpo.mstrADDR1 = oda["ADDR1"].ToString();
+                    udtTenpo.mstrADDR2 = oda["ADDR2"].ToString();
+                    udtTenpo.mstrTEL = oda["TEL"].ToString();
+                    udtTenpo.mstrFAX = oda["FAX"].ToString();
                 }
-                passFields0 = null;
             }
             // The reader is closed on every path, including when the count was not 1.
             if (oda is object && oda.IsClosed == false)
@@ -323,241 +317,193 @@ namespace H7804RS
             // advances only in that case.
             if (Check_CInt(txt食事_CD1.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu = udtMenu;
-                int index = i;
-                argudtMenu[index].strMenu = lbl食事_NM1.Text;
-                argudtMenu[index].str数量 = txt食事_NIN1.Text;
-                argudtMenu[index].str単価 = txt食事_TAN1.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM1.Text;
+                udtMenu[i].str数量 = txt食事_NIN1.Text;
+                udtMenu[i].str単価 = txt食事_TAN1.Text;
+                i++;
             }
             if (Check_CInt(txt食事_CD2.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu1 = udtMenu;
-                int index1 = i;
-                argudtMenu1[index1].strMenu = lbl食事_NM2.Text;
-                argudtMenu1[index1].str数量 = txt食事_NIN2.Text;
-                argudtMenu1[index1].str単価 = txt食事_TAN2.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM2.Text;
+                udtMenu[i].str数量 = txt食事_NIN2.Text;
+                udtMenu[i].str単価 = txt食事_TAN2.Text;
+                i++;
             }
 
             if (Check_CInt(txt食事_CD3.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu2 = udtMenu;
-                int index2 = i;
-                argudtMenu2[index2].strMenu = lbl食事_NM3.Text;
-                argudtMenu2[index2].str数量 = txt食事_NIN3.Text;
-                argudtMenu2[index2].str単価 = txt食事_TAN3.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM3.Text;
+                udtMenu[i].str数量 = txt食事_NIN3.Text;
+                udtMenu[i].str単価 = txt食事_TAN3.Text;
+                i++;
             }
 
             if (Check_CInt(txt食事_CD4.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu3 = udtMenu;
-                int index3 = i;
-                argudtMenu3[index3].strMenu = lbl食事_NM4.Text;
-                argudtMenu3[index3].str数量 = txt食事_NIN4.Text;
-                argudtMenu3[index3].str単価 = txt食事_TAN4.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM4.Text;
+                udtMenu[i].str数量 = txt食事_NIN4.Text;
+                udtMenu[i].str単価 = txt食事_TAN4.Text;
+                i++;
             }
 
             if (Check_CInt(txt食事_CD5.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu4 = udtMenu;
-                int index4 = i;
-                argudtMenu4[index4].strMenu = lbl食事_NM5.Text;
-                argudtMenu4[index4].str数量 = txt食事_NIN5.Text;
-                argudtMenu4[index4].str単価 = txt食事_TAN5.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM5.Text;
+                udtMenu[i].str数量 = txt食事_NIN5.Text;
+                udtMenu[i].str単価 = txt食事_TAN5.Text;
+                i++;
             }
 
             if (Check_CInt(txt食事_CD6.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu5 = udtMenu;
-                int index5 = i;
-                argudtMenu5[index5].strMenu = lbl食事_NM6.Text;
-                argudtMenu5[index5].str数量 = txt食事_NIN6.Text;
-                argudtMenu5[index5].str単価 = txt食事_TAN6.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl食事_NM6.Text;
+                udtMenu[i].str数量 = txt食事_NIN6.Text;
+                udtMenu[i].str単価 = txt食事_TAN6.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD1.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu6 = udtMenu;
-                int index6 = i;
-                argudtMenu6[index6].strMenu = lbl飲物_NM1.Text;
-                argudtMenu6[index6].str数量 = txt飲物_NIN1.Text;
-                argudtMenu6[index6].str単価 = txt飲物_TAN1.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM1.Text;
+                udtMenu[i].str数量 = txt飲物_NIN1.Text;
+                udtMenu[i].str単価 = txt飲物_TAN1.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD2.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu7 = udtMenu;
-                int index7 = i;
-                argudtMenu7[index7].strMenu = lbl飲物_NM2.Text;
-                argudtMenu7[index7].str数量 = txt飲物_NIN2.Text;
-                argudtMenu7[index7].str単価 = txt飲物_TAN2.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM2.Text;
+                udtMenu[i].str数量 = txt飲物_NIN2.Text;
+                udtMenu[i].str単価 = txt飲物_TAN2.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD3.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu8 = udtMenu;
-                int index8 = i;
-                argudtMenu8[index8].strMenu = lbl飲物_NM3.Text;
-                argudtMenu8[index8].str数量 = txt飲物_NIN3.Text;
-                argudtMenu8[index8].str単価 = txt飲物_TAN3.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM3.Text;
+                udtMenu[i].str数量 = txt飲物_NIN3.Text;
+                udtMenu[i].str単価 = txt飲物_TAN3.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD4.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu9 = udtMenu;
-                int index9 = i;
-                argudtMenu9[index9].strMenu = lbl飲物_NM4.Text;
-                argudtMenu9[index9].str数量 = txt飲物_NIN4.Text;
-                argudtMenu9[index9].str単価 = txt飲物_TAN4.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM4.Text;
+                udtMenu[i].str数量 = txt飲物_NIN4.Text;
+                udtMenu[i].str単価 = txt飲物_TAN4.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD5.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu10 = udtMenu;
-                int index10 = i;
-                argudtMenu10[index10].strMenu = lbl飲物_NM5.Text;
-                argudtMenu10[index10].str数量 = txt飲物_NIN5.Text;
-                argudtMenu10[index10].str単価 = txt飲物_TAN5.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM5.Text;
+                udtMenu[i].str数量 = txt飲物_NIN5.Text;
+                udtMenu[i].str単価 = txt飲物_TAN5.Text;
+                i++;
             }
 
             if (Check_CInt(txt飲物_CD6.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu11 = udtMenu;
-                int index11 = i;
-                argudtMenu11[index11].strMenu = lbl飲物_NM6.Text;
-                argudtMenu11[index11].str数量 = txt飲物_NIN6.Text;
-                argudtMenu11[index11].str単価 = txt飲物_TAN6.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl飲物_NM6.Text;
+                udtMenu[i].str数量 = txt飲物_NIN6.Text;
+                udtMenu[i].str単価 = txt飲物_TAN6.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD1.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu12 = udtMenu;
-                int index12 = i;
-                argudtMenu12[index12].strMenu = lbl追加_NM1.Text;
-                argudtMenu12[index12].str数量 = txt追加_NIN1.Text;
-                argudtMenu12[index12].str単価 = txt追加_TAN1.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM1.Text;
+                udtMenu[i].str数量 = txt追加_NIN1.Text;
+                udtMenu[i].str単価 = txt追加_TAN1.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD2.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu13 = udtMenu;
-                int index13 = i;
-                argudtMenu13[index13].strMenu = lbl追加_NM2.Text;
-                argudtMenu13[index13].str数量 = txt追加_NIN2.Text;
-                argudtMenu13[index13].str単価 = txt追加_TAN2.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM2.Text;
+                udtMenu[i].str数量 = txt追加_NIN2.Text;
+                udtMenu[i].str単価 = txt追加_TAN2.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD3.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu14 = udtMenu;
-                int index14 = i;
-                argudtMenu14[index14].strMenu = lbl追加_NM3.Text;
-                argudtMenu14[index14].str数量 = txt追加_NIN3.Text;
-                argudtMenu14[index14].str単価 = txt追加_TAN3.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM3.Text;
+                udtMenu[i].str数量 = txt追加_NIN3.Text;
+                udtMenu[i].str単価 = txt追加_TAN3.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD4.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu15 = udtMenu;
-                int index15 = i;
-                argudtMenu15[index15].strMenu = lbl追加_NM4.Text;
-                argudtMenu15[index15].str数量 = txt追加_NIN4.Text;
-                argudtMenu15[index15].str単価 = txt追加_TAN4.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM4.Text;
+                udtMenu[i].str数量 = txt追加_NIN4.Text;
+                udtMenu[i].str単価 = txt追加_TAN4.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD5.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu16 = udtMenu;
-                int index16 = i;
-                argudtMenu16[index16].strMenu = lbl追加_NM5.Text;
-                argudtMenu16[index16].str数量 = txt追加_NIN5.Text;
-                argudtMenu16[index16].str単価 = txt追加_TAN5.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM5.Text;
+                udtMenu[i].str数量 = txt追加_NIN5.Text;
+                udtMenu[i].str単価 = txt追加_TAN5.Text;
+                i++;
             }
 
             if (Check_CInt(txt追加_CD6.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu17 = udtMenu;
-                int index17 = i;
-                argudtMenu17[index17].strMenu = lbl追加_NM6.Text;
-                argudtMenu17[index17].str数量 = txt追加_NIN6.Text;
-                argudtMenu17[index17].str単価 = txt追加_TAN6.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl追加_NM6.Text;
+                udtMenu[i].str数量 = txt追加_NIN6.Text;
+                udtMenu[i].str単価 = txt追加_TAN6.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD1.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu18 = udtMenu;
-                int index18 = i;
-                argudtMenu18[index18].strMenu = lbl他_NM1.Text;
-                argudtMenu18[index18].str数量 = txt他_NIN1.Text;
-                argudtMenu18[index18].str単価 = txt他_TAN1.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM1.Text;
+                udtMenu[i].str数量 = txt他_NIN1.Text;
+                udtMenu[i].str単価 = txt他_TAN1.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD2.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu19 = udtMenu;
-                int index19 = i;
-                argudtMenu19[index19].strMenu = lbl他_NM2.Text;
-                argudtMenu19[index19].str数量 = txt他_NIN2.Text;
-                argudtMenu19[index19].str単価 = txt他_TAN2.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM2.Text;
+                udtMenu[i].str数量 = txt他_NIN2.Text;
+                udtMenu[i].str単価 = txt他_TAN2.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD3.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu20 = udtMenu;
-                int index20 = i;
-                argudtMenu20[index20].strMenu = lbl他_NM3.Text;
-                argudtMenu20[index20].str数量 = txt他_NIN3.Text;
-                argudtMenu20[index20].str単価 = txt他_TAN3.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM3.Text;
+                udtMenu[i].str数量 = txt他_NIN3.Text;
+                udtMenu[i].str単価 = txt他_TAN3.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD4.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu21 = udtMenu;
-                int index21 = i;
-                argudtMenu21[index21].strMenu = lbl他_NM4.Text;
-                argudtMenu21[index21].str数量 = txt他_NIN4.Text;
-                argudtMenu21[index21].str単価 = txt他_TAN4.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM4.Text;
+                udtMenu[i].str数量 = txt他_NIN4.Text;
+                udtMenu[i].str単価 = txt他_TAN4.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD5.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu22 = udtMenu;
-                int index22 = i;
-                argudtMenu22[index22].strMenu = lbl他_NM5.Text;
-                argudtMenu22[index22].str数量 = txt他_NIN5.Text;
-                argudtMenu22[index22].str単価 = txt他_TAN5.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM5.Text;
+                udtMenu[i].str数量 = txt他_NIN5.Text;
+                udtMenu[i].str単価 = txt他_TAN5.Text;
+                i++;
             }
 
             if (Check_CInt(txt他_CD6.Text) > 0)
             {
-                modReport.ReportItem[] argudtMenu23 = udtMenu;
-                int index23 = i;
-                argudtMenu23[index23].strMenu = lbl他_NM6.Text;
-                argudtMenu23[index23].str数量 = txt他_NIN6.Text;
-                argudtMenu23[index23].str単価 = txt他_TAN6.Text;
-                i = (int)Conversion.Int(i + 1);
+                udtMenu[i].strMenu = lbl他_NM6.Text;
+                udtMenu[i].str数量 = txt他_NIN6.Text;
+                udtMenu[i].str単価 = txt他_TAN6.Text;
+                i++;
             }
         }
 
@@ -607,22 +553,18 @@ namespace H7804RS
                 {
                     tRitu = tRitu2;
                 }
-                var _with1 = mobj共通TAX;
-                _with1.mdecTAXInData = Check_CInt(str現金);
-                _with1.mintInType = 1;
-                _with1.mintInKeta = 0;
+                mobj共通TAX.mdecTAXInData = Check_CInt(str現金);
+                mobj共通TAX.mintInType = 1;
+                mobj共通TAX.mintInKeta = 0;
                 // The rate is converted to a whole number here, so any fractional part of RITU1 or
                 // RITU2 is not kept.
-                _with1.mintTAX = Convert.ToInt32(tRitu);
-                _with1.subTAXOut();
-                _with1 = null;
-                var _with2 = mobj共通TAX;
+                mobj共通TAX.mintTAX = Convert.ToInt32(tRitu);
+                mobj共通TAX.subTAXOut();
                 // The tax is the input amount minus the calculator's output amount. Example: with
                 // rate 10 and a tax of 1000, the result is "  10%" followed by "\1,000"
                 // right-aligned in 10 characters.
-                strTax = "\\" + decimal.Subtract(_with2.mdecTAXInData, _with2.mdecTAXOutData).ToString("#,##0");
+                strTax = "\\" + decimal.Subtract(mobj共通TAX.mdecTAXInData, mobj共通TAX.mdecTAXOutData).ToString("#,##0");
                 functionReturnValue = tRitu.ToString().PadLeft(4) + "%" + strTax.PadLeft(10);
-                _with2 = null;
             }
             if (oda is object && oda.IsClosed == false)
                 oda.Close();
