@@ -26,36 +26,33 @@ namespace H7804RS
             Int64 functionReturnValue = -1;
             var ofrmMASTER_GET_Rs = new FrmMaster_Get_Rs.mfrmMASTER_GET_Rs();
 
-            FrmMaster_Get_Rs.mfrmMASTER_GET_Rs withBlock = ofrmMASTER_GET_Rs;
-            withBlock.mcnnMate = mobjCommDB.mcnnMate;
-            withBlock.mobjCmn = mobjCommDB;
-            withBlock.mintInKaisya = mintIni会社;
-            withBlock.mintIn処理店舗 = Check_CInt(lblTenpo.Text);
+            ofrmMASTER_GET_Rs.mcnnMate = mobjCommDB.mcnnMate;
+            ofrmMASTER_GET_Rs.mobjCmn = mobjCommDB;
+            ofrmMASTER_GET_Rs.mintInKaisya = mintIni会社;
+            ofrmMASTER_GET_Rs.mintIn処理店舗 = Check_CInt(lblTenpo.Text);
 
             // Numbers of 500 and above are not master tables themselves; they are passed as a
             // sub-number of the special-request lookup.
             if (intMaster < 500)
             {
                 //通常マスタ
-                withBlock.mintInMaster = intMaster;
+                ofrmMASTER_GET_Rs.mintInMaster = intMaster;
             }
             else
             {
                 //特別検索マスタ
-                withBlock.mintInMaster = (int)FrmMaster_Get_Rs.mfrmMASTER_GET_Rs.TableNumber.SPECIAL_REQUEST;
-                withBlock.mintInMasterSub = intMaster;
+                ofrmMASTER_GET_Rs.mintInMaster = (int)FrmMaster_Get_Rs.mfrmMASTER_GET_Rs.TableNumber.SPECIAL_REQUEST;
+                ofrmMASTER_GET_Rs.mintInMasterSub = intMaster;
             }
-            withBlock = null;
 
             ofrmMASTER_GET_Rs.ShowDialog();
             Refresh();
 
-            FrmMaster_Get_Rs.mfrmMASTER_GET_Rs withBlock1 = ofrmMASTER_GET_Rs;
-            if (withBlock1.mblnOutFlag == true)
+            if (ofrmMASTER_GET_Rs.mblnOutFlag == true)
             {
-                functionReturnValue = withBlock1.mlngOutCD;
+                functionReturnValue = ofrmMASTER_GET_Rs.mlngOutCD;
                 if (ctrl != null)
-                    ctrl.Text = withBlock1.mstrOutNM;
+                    ctrl.Text = ofrmMASTER_GET_Rs.mstrOutNM;
 
                 // After a dish lookup the caller moves focus itself, so focus is advanced here
                 // only for the other masters. mblnMasterGeted is set only while SelectNextControl
@@ -66,7 +63,6 @@ namespace H7804RS
                     SelectNextControl(this.ActiveControl, true, true, true, true);
                 }
             }
-            withBlock1 = null;
             ofrmMASTER_GET_Rs.Dispose();
             mblnMasterGeted = false;
             return functionReturnValue;
@@ -316,7 +312,6 @@ namespace H7804RS
         private void txtKingaku_Validated(Object sender, EventArgs e)
         {
             Disp_Sum売上明細();  //売上明細総合計
-            var strKey = (TextBox)sender;
         }
 
 
@@ -756,16 +751,14 @@ namespace H7804RS
             bool functionReturnValue = false;
             var oYoyaku = new clsYoyaku.mclsYoyaku();
 
-            var withBlock = oYoyaku;
-            withBlock.mcnnMate = mobjCommDB.mcnnMate;
-            withBlock.mobjcommDB = mobjCommDB;
-            withBlock.gintKAISYA = mintIni会社;
-            withBlock.gintTNMTNO = Conversions.ToInteger(mobjCommDB.Xml初期設定.Xml端末);
-            withBlock.gstrPGMID = Application.ProductName;
-            withBlock.glngSEQ = lngSeq;
+            oYoyaku.mcnnMate = mobjCommDB.mcnnMate;
+            oYoyaku.mobjcommDB = mobjCommDB;
+            oYoyaku.gintKAISYA = mintIni会社;
+            oYoyaku.gintTNMTNO = Conversions.ToInteger(mobjCommDB.Xml初期設定.Xml端末);
+            oYoyaku.gstrPGMID = Application.ProductName;
+            oYoyaku.glngSEQ = lngSeq;
             //シーケンシャルキー記録しておく
-            withBlock.gintSUBNO = 1;  //常に１です
-            withBlock = null;
+            oYoyaku.gintSUBNO = 1;  //常に１です
 
             functionReturnValue = oYoyaku.FncYoyaku_SubNo_Read_Syori();
 
@@ -785,85 +778,83 @@ namespace H7804RS
 
             //メインキー情報
             lblTenpo.Text = objYoyaku.gintTENPO.ToString();
-            var withBlock = objYoyaku;
 
-            lblKubn.Text = withBlock.gudtMainData.intKUBN.ToString();
-            lblKUBN_NM.Text = GetNM_MyTable(mdtbSname, withBlock.gudtMainData.intKUBN, (int)SYUBETU_HANDAN.通常);
-            lblR_Date.Text = withBlock.gudtMainData.intR_DATE.ToString("0000/00/00");
-            lblBango.Text = withBlock.gudtMainData.intBANGO.ToString();
-            lblTehai.Text = withBlock.gudtMainData.lngTEHAI.ToString();
-            lblDanName1.Text = withBlock.gudtMainData.strDANNAME1.ToString();
+            lblKubn.Text = objYoyaku.gudtMainData.intKUBN.ToString();
+            lblKUBN_NM.Text = GetNM_MyTable(mdtbSname, objYoyaku.gudtMainData.intKUBN, (int)SYUBETU_HANDAN.通常);
+            lblR_Date.Text = objYoyaku.gudtMainData.intR_DATE.ToString("0000/00/00");
+            lblBango.Text = objYoyaku.gudtMainData.intBANGO.ToString();
+            lblTehai.Text = objYoyaku.gudtMainData.lngTEHAI.ToString();
+            lblDanName1.Text = objYoyaku.gudtMainData.strDANNAME1;
 
             //旅行情報の表示
-            Disp_RyokouInfo(withBlock.gudtMainData.lngRYOKOU, enmMode);
+            Disp_RyokouInfo(objYoyaku.gudtMainData.lngRYOKOU, enmMode);
             //手配情報の表示
-            Disp_TehaiInfo(withBlock.gudtMainData.lngTEHAI, enmMode);
+            Disp_TehaiInfo(objYoyaku.gudtMainData.lngTEHAI, enmMode);
 
-            lblStatus.Text = withBlock.gudtMainData.intSTATUS.ToString();
-            lblStatus_NM.Text = GetStatusName(withBlock.gudtMainData.intSTATUS);
+            lblStatus.Text = objYoyaku.gudtMainData.intSTATUS.ToString();
+            lblStatus_NM.Text = GetStatusName(objYoyaku.gudtMainData.intSTATUS);
 
             //サブ情報
-            lblTenjyo_NM.Text = GetNM(objYoyaku.gudtSubData.lngTEN_CD, "TENJYO").ToString();
+            lblTenjyo_NM.Text = GetNM(objYoyaku.gudtSubData.lngTEN_CD, "TENJYO");
 
             // Meals, visitor counts and totals are loaded from the reservation only in INSERT
             // mode. In other modes only the header is shown.
             if (enmMode == Mode.INSERT)
             {
                 //食事情報の表示
-                var withBlock1 = objYoyaku;
-                txt食事_CD1.Text = withBlock1.gudtSubData.intKYA1_SYO_CD.ToString();
-                txt食事_NIN1.Text = withBlock1.gudtSubData.intKYA1_SYO_NIN.ToString();
-                txt食事_TAN1.Text = withBlock1.gudtSubData.intKYA1_SYO_KIN.ToString("#,##0");
+                txt食事_CD1.Text = objYoyaku.gudtSubData.intKYA1_SYO_CD.ToString();
+                txt食事_NIN1.Text = objYoyaku.gudtSubData.intKYA1_SYO_NIN.ToString();
+                txt食事_TAN1.Text = objYoyaku.gudtSubData.intKYA1_SYO_KIN.ToString("#,##0");
 
                 // For the first meal row, the name is looked up only when a dish code is present,
                 // but the amount is always computed. Rows 2 to 6 do the reverse.
-                if (withBlock1.gudtSubData.intKYA1_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intKYA1_SYO_CD > 0)  //料理があれば
                 {
                     lbl食事_NM1.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD1.Text, 0);
                 }
                 Disp_食事金額(txt食事_TAN1);
 
-                txt食事_CD2.Text = withBlock1.gudtSubData.intKYA2_SYO_CD.ToString();
-                txt食事_NIN2.Text = withBlock1.gudtSubData.intKYA2_SYO_NIN.ToString();
-                txt食事_TAN2.Text = withBlock1.gudtSubData.intKYA2_SYO_KIN.ToString("#,##0");
+                txt食事_CD2.Text = objYoyaku.gudtSubData.intKYA2_SYO_CD.ToString();
+                txt食事_NIN2.Text = objYoyaku.gudtSubData.intKYA2_SYO_NIN.ToString();
+                txt食事_TAN2.Text = objYoyaku.gudtSubData.intKYA2_SYO_KIN.ToString("#,##0");
                 lbl食事_NM2.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD2.Text, 0);
-                if (withBlock1.gudtSubData.intKYA2_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intKYA2_SYO_CD > 0)  //料理があれば
                 {
                     Disp_食事金額(txt食事_TAN2);
                 }
 
-                txt食事_CD3.Text = withBlock1.gudtSubData.intKYA3_SYO_CD.ToString();
-                txt食事_NIN3.Text = withBlock1.gudtSubData.intKYA3_SYO_NIN.ToString();
-                txt食事_TAN3.Text = withBlock1.gudtSubData.intKYA3_SYO_KIN.ToString("#,##0");
+                txt食事_CD3.Text = objYoyaku.gudtSubData.intKYA3_SYO_CD.ToString();
+                txt食事_NIN3.Text = objYoyaku.gudtSubData.intKYA3_SYO_NIN.ToString();
+                txt食事_TAN3.Text = objYoyaku.gudtSubData.intKYA3_SYO_KIN.ToString("#,##0");
                 lbl食事_NM3.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD3.Text, 0);
-                if (withBlock1.gudtSubData.intKYA3_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intKYA3_SYO_CD > 0)  //料理があれば
                 {
                     Disp_食事金額(txt食事_TAN3);
                 }
 
-                txt食事_CD4.Text = withBlock1.gudtSubData.intTEN_SYO_CD.ToString();
-                txt食事_NIN4.Text = withBlock1.gudtSubData.intTEN_SYO_NIN.ToString();
-                txt食事_TAN4.Text = withBlock1.gudtSubData.intTEN_SYO_KIN.ToString("#,##0");
+                txt食事_CD4.Text = objYoyaku.gudtSubData.intTEN_SYO_CD.ToString();
+                txt食事_NIN4.Text = objYoyaku.gudtSubData.intTEN_SYO_NIN.ToString();
+                txt食事_TAN4.Text = objYoyaku.gudtSubData.intTEN_SYO_KIN.ToString("#,##0");
                 lbl食事_NM4.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD4.Text, 0);
-                if (withBlock1.gudtSubData.intTEN_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intTEN_SYO_CD > 0)  //料理があれば
                 {
                     Disp_食事金額(txt食事_TAN4);
                 }
 
-                txt食事_CD5.Text = withBlock1.gudtSubData.intJYO_SYO_CD.ToString();
-                txt食事_NIN5.Text = withBlock1.gudtSubData.intJYO_SYO_NIN.ToString();
-                txt食事_TAN5.Text = withBlock1.gudtSubData.intJYO_SYO_KIN.ToString("#,##0");
+                txt食事_CD5.Text = objYoyaku.gudtSubData.intJYO_SYO_CD.ToString();
+                txt食事_NIN5.Text = objYoyaku.gudtSubData.intJYO_SYO_NIN.ToString();
+                txt食事_TAN5.Text = objYoyaku.gudtSubData.intJYO_SYO_KIN.ToString("#,##0");
                 lbl食事_NM5.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD5.Text, 0);
-                if (withBlock1.gudtSubData.intJYO_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intJYO_SYO_CD > 0)  //料理があれば
                 {
                     Disp_食事金額(txt食事_TAN5);
                 }
 
-                txt食事_CD6.Text = withBlock1.gudtSubData.intTA_SYO_CD.ToString();
-                txt食事_NIN6.Text = withBlock1.gudtSubData.intTA_SYO_NIN.ToString();
-                txt食事_TAN6.Text = withBlock1.gudtSubData.intTA_SYO_KIN.ToString("#,##0");
+                txt食事_CD6.Text = objYoyaku.gudtSubData.intTA_SYO_CD.ToString();
+                txt食事_NIN6.Text = objYoyaku.gudtSubData.intTA_SYO_NIN.ToString();
+                txt食事_TAN6.Text = objYoyaku.gudtSubData.intTA_SYO_KIN.ToString("#,##0");
                 lbl食事_NM6.Text = GetNM_MyTable(mdtbRyouri, txt食事_CD6.Text, 0);
-                if (withBlock1.gudtSubData.intTA_SYO_CD > 0)  //料理があれば
+                if (objYoyaku.gudtSubData.intTA_SYO_CD > 0)  //料理があれば
                 {
                     Disp_食事金額(txt食事_TAN6);
                 }
@@ -873,20 +864,20 @@ namespace H7804RS
                 // The visitor headcount adds up the three customer groups only, and the meal
                 // headcount below adds up only the first three meal rows, so rows 4 to 6 are left
                 // out of it.
-                intCount = intCount + withBlock1.gudtSubData.intKYA1_NIN;
-                intCount = intCount + withBlock1.gudtSubData.intKYA2_NIN;
-                intCount = intCount + withBlock1.gudtSubData.intKYA3_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA1_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA2_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA3_NIN;
                 txt送客人数.Text = intCount.ToString("#,##0");
                 Disp_手数料(txt送客人数, false);
 
                 //送客ﾊﾞｽ数合計 取ってこなければ一応０
-                txt送客ﾊﾞｽ数.Text = withBlock1.gudtSubData.intBUS_DAI.ToString();
+                txt送客ﾊﾞｽ数.Text = objYoyaku.gudtSubData.intBUS_DAI.ToString();
                 Disp_手数料(txt送客ﾊﾞｽ数, false);
                 //食事人数合計
                 intCount = 0;
-                intCount = intCount + withBlock1.gudtSubData.intKYA1_SYO_NIN;
-                intCount = intCount + withBlock1.gudtSubData.intKYA2_SYO_NIN;
-                intCount = intCount + withBlock1.gudtSubData.intKYA3_SYO_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA1_SYO_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA2_SYO_NIN;
+                intCount = intCount + objYoyaku.gudtSubData.intKYA3_SYO_NIN;
                 txt食事人数.Text = intCount.ToString("#,##0");
                 Disp_手数料(txt食事人数, false);
 
