@@ -166,7 +166,7 @@ namespace H7804RS
             functionReturnValue = "";
             try
             {
-                udtTenpo.mintCD = (int)Check_CInt(lblTenpo.Text);
+                udtTenpo.mintCD = Check_CInt(lblTenpo.Text);
                 udtTenpo.mstrNM = "";
                 udtTenpo.mstrADDR1 = "";
                 udtTenpo.mstrADDR2 = "";
@@ -645,7 +645,7 @@ namespace H7804RS
         {
             bool functionReturnValue = default;
             int idx;
-            idx = (int)Conversion.Int(mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1);
+            idx = mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1;
             if (idx < mdtbSub.Rows.Count)
             {
                 if (blnItemDisp)
@@ -657,7 +657,7 @@ namespace H7804RS
 
                 // idx is recomputed from the label after the display step, and changed values are
                 // then marked against that position.
-                idx = (int)Conversion.Int(mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1);
+                idx = mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1;
                 if (idx < mdtbSub.Rows.Count)
                 {
                     ChangeColor_DiffValue(mdtbMain, mdtbSub, idx);
@@ -675,7 +675,7 @@ namespace H7804RS
         {
             bool functionReturnValue = default;
             int idx;
-            idx = (int)Conversion.Int(mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1);
+            idx = mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1;
             if (idx > 1)
             {
                 K_Disp_CD(mdtbMain, mdtbSub, idx - 1);
@@ -683,7 +683,7 @@ namespace H7804RS
                 Set_BackColor_Default();
                 // The colours are reset first, and changes are then highlighted using the index
                 // read from the label after display.
-                idx = (int)Conversion.Int(mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1);
+                idx = mdtbSub.Rows.Count - Check_CInt(lblReverseSubNo.Text) + 1;
                 ChangeColor_DiffValue(mdtbMain, mdtbSub, idx);
             }
 

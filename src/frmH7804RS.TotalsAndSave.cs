@@ -97,75 +97,75 @@ namespace H7804RS
 			switch (Convert.ToInt32(((TextBox)sender).Tag))
 			{
 				case 1:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN1).Text) * Check_CInt(((TextBox)txt食事_TAN1).Text));
+					lngValue = Check_CInt(txt食事_NIN1.Text) * Check_CInt(txt食事_TAN1.Text);
 					lbl食事_KIN1.Text = lngValue.ToString("#,##0");
 					break;
 				case 2:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN2).Text) * Check_CInt(((TextBox)txt食事_TAN2).Text));
+					lngValue = Check_CInt(txt食事_NIN2.Text) * Check_CInt(txt食事_TAN2.Text);
 					lbl食事_KIN2.Text = lngValue.ToString("#,##0");
 					break;
 				case 3:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN3).Text) * Check_CInt(((TextBox)txt食事_TAN3).Text));
+					lngValue = Check_CInt(txt食事_NIN3.Text) * Check_CInt(txt食事_TAN3.Text);
 					lbl食事_KIN3.Text = lngValue.ToString("#,##0");
 					break;
 				case 4:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN4).Text) * Check_CInt(((TextBox)txt食事_TAN4).Text));
+					lngValue = Check_CInt(txt食事_NIN4.Text) * Check_CInt(txt食事_TAN4.Text);
 					lbl食事_KIN4.Text = lngValue.ToString("#,##0");
 					break;
 				case 5:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN5).Text) * Check_CInt(((TextBox)txt食事_TAN5).Text));
+					lngValue = Check_CInt(txt食事_NIN5.Text) * Check_CInt(txt食事_TAN5.Text);
 					lbl食事_KIN5.Text = lngValue.ToString("#,##0");
 					break;
 				case 6:
-					lngValue = (int)(Check_CInt(((TextBox)txt食事_NIN6).Text) * Check_CInt(((TextBox)txt食事_TAN6).Text));
+					lngValue = Check_CInt(txt食事_NIN6.Text) * Check_CInt(txt食事_TAN6.Text);
 					lbl食事_KIN6.Text = lngValue.ToString("#,##0");
 					break;
 				case 11:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN1).Text) * Check_CInt(((TextBox)txt飲物_TAN1).Text));
+					lngValue = Check_CInt(txt飲物_NIN1.Text) * Check_CInt(txt飲物_TAN1.Text);
 					lbl飲物_KIN1.Text = lngValue.ToString("#,##0");
 					break;
 				case 12:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN2).Text) * Check_CInt(((TextBox)txt飲物_TAN2).Text));
+					lngValue = Check_CInt(txt飲物_NIN2.Text) * Check_CInt(txt飲物_TAN2.Text);
 					lbl飲物_KIN2.Text = lngValue.ToString("#,##0");
 					break;
 				case 13:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN3).Text) * Check_CInt(((TextBox)txt飲物_TAN3).Text));
+					lngValue = Check_CInt(txt飲物_NIN3.Text) * Check_CInt(txt飲物_TAN3.Text);
 					lbl飲物_KIN3.Text = lngValue.ToString("#,##0");
 					break;
 				case 14:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN4).Text) * Check_CInt(((TextBox)txt飲物_TAN4).Text));
+					lngValue = Check_CInt(txt飲物_NIN4.Text) * Check_CInt(txt飲物_TAN4.Text);
 					lbl飲物_KIN4.Text = lngValue.ToString("#,##0");
 					break;
 				case 15:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN5).Text) * Check_CInt(((TextBox)txt飲物_TAN5).Text));
+					lngValue = Check_CInt(txt飲物_NIN5.Text) * Check_CInt(txt飲物_TAN5.Text);
 					lbl飲物_KIN5.Text = lngValue.ToString("#,##0");
 					break;
 				case 16:
-					lngValue = (int)(Check_CInt(((TextBox)txt飲物_NIN6).Text) * Check_CInt(((TextBox)txt飲物_TAN6).Text));
+					lngValue = Check_CInt(txt飲物_NIN6.Text) * Check_CInt(txt飲物_TAN6.Text);
 					lbl飲物_KIN6.Text = lngValue.ToString("#,##0");
 					break;
 				case 21:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN1).Text) * Check_CInt(((TextBox)txt追加_TAN1).Text));
+					lngValue = Check_CInt(txt追加_NIN1.Text) * Check_CInt(txt追加_TAN1.Text);
 					lbl追加_KIN1.Text = lngValue.ToString("#,##0");
 					break;
 				case 22:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN2).Text) * Check_CInt(((TextBox)txt追加_TAN2).Text));
+					lngValue = Check_CInt(txt追加_NIN2.Text) * Check_CInt(txt追加_TAN2.Text);
 					lbl追加_KIN2.Text = lngValue.ToString("#,##0");
 					break;
 				case 23:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN3).Text) * Check_CInt(((TextBox)txt追加_TAN3).Text));
+					lngValue = Check_CInt(txt追加_NIN3.Text) * Check_CInt(txt追加_TAN3.Text);
 					lbl追加_KIN3.Text = lngValue.ToString("#,##0");
 					break;
 				case 24:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN4).Text) * Check_CInt(((TextBox)txt追加_TAN4).Text));
+					lngValue = Check_CInt(txt追加_NIN4.Text) * Check_CInt(txt追加_TAN4.Text);
 					lbl追加_KIN4.Text = lngValue.ToString("#,##0");
 					break;
 				case 25:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN5).Text) * Check_CInt(((TextBox)txt追加_TAN5).Text));
+					lngValue = Check_CInt(txt追加_NIN5.Text) * Check_CInt(txt追加_TAN5.Text);
 					lbl追加_KIN5.Text = lngValue.ToString("#,##0");
 					break;
 				case 26:
-					lngValue = (int)(Check_CInt(((TextBox)txt追加_NIN6).Text) * Check_CInt(((TextBox)txt追加_TAN6).Text));
+					lngValue = Check_CInt(txt追加_NIN6.Text) * Check_CInt(txt追加_TAN6.Text);
 					lbl追加_KIN6.Text = lngValue.ToString("#,##0");
 					break;
 			}
@@ -437,64 +437,64 @@ namespace H7804RS
 			{
 				case 0:
 					//送客売上
-					lngValue = (int)(Check_CInt(txt送客売上.Text) * Check_CInt(txt送客売上_率.Text)) / 100;
+					lngValue = Check_CInt(txt送客売上.Text) * Check_CInt(txt送客売上_率.Text) / 100;
 					txt送客売上_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 1:
 					//送客人数
-					lngValue = (int)(Check_CInt(txt送客人数.Text) * Check_CInt(txt送客人数_率.Text));
+					lngValue = Check_CInt(txt送客人数.Text) * Check_CInt(txt送客人数_率.Text);
 					txt送客人数_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 2:
 					//送客バス数
-					lngValue = (int)(Check_CInt(txt送客ﾊﾞｽ数.Text) * Check_CInt(txt送客ﾊﾞｽ数_率.Text));
+					lngValue = Check_CInt(txt送客ﾊﾞｽ数.Text) * Check_CInt(txt送客ﾊﾞｽ数_率.Text);
 					txt送客ﾊﾞｽ数_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 3:
 					//食事
-					lngValue = (int)(Check_CInt(txt食事.Text) * Check_CInt(txt食事_率.Text)) / 100;
+					lngValue = Check_CInt(txt食事.Text) * Check_CInt(txt食事_率.Text) / 100;
 					txt食事_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 4:
 					//飲物
-					lngValue = (int)(Check_CInt(txt飲物.Text) * Check_CInt(txt飲物_率.Text)) / 100;
+					lngValue = Check_CInt(txt飲物.Text) * Check_CInt(txt飲物_率.Text) / 100;
 					txt飲物_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 5:
 					//追加
-					lngValue = (int)(Check_CInt(txt追加.Text) * Check_CInt(txt追加_率.Text)) / 100;
+					lngValue = Check_CInt(txt追加.Text) * Check_CInt(txt追加_率.Text) / 100;
 					txt追加_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 6:
 					//食事人数
-					lngValue = (int)(Check_CInt(txt食事人数.Text) * Check_CInt(txt食事人数_率.Text));
+					lngValue = Check_CInt(txt食事人数.Text) * Check_CInt(txt食事人数_率.Text);
 					txt食事人数_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 7:
 					//売上1（区分１）
-					lngValue = (int)(Check_CInt(txt売上1.Text) * Check_CInt(txt売上1_率.Text)) / 100;
+					lngValue = Check_CInt(txt売上1.Text) * Check_CInt(txt売上1_率.Text) / 100;
 					txt売上1_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 8:
 					//売上2（区分２）
-					lngValue = (int)(Check_CInt(txt売上2.Text) * Check_CInt(txt売上2_率.Text)) / 100;
+					lngValue = Check_CInt(txt売上2.Text) * Check_CInt(txt売上2_率.Text) / 100;
 					txt売上2_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 9:
 					//売上3（区分３）
-					lngValue = (int)(Check_CInt(txt売上3.Text) * Check_CInt(txt売上3_率.Text)) / 100;
+					lngValue = Check_CInt(txt売上3.Text) * Check_CInt(txt売上3_率.Text) / 100;
 					txt売上3_手数.Text = lngValue.ToString("#,##0");
 					break;
 				case 10:
 					//送客売上
-					lngValue = (int)(Check_CInt(lbl手配_送客売上.Text) * Check_CInt(txt手配_送客売上_率.Text)) / 100;
+					lngValue = Check_CInt(lbl手配_送客売上.Text) * Check_CInt(txt手配_送客売上_率.Text) / 100;
 					txt手配_送客売上_手数.Text = lngValue.ToString("#,##0");
 					//集計する
 					Disp_Sum手配会社_手数料();
 					break;
 				case 11:
 					//送客人数
-					lngValue = (int)(Check_CInt(lbl手配_送客人数.Text) * Check_CInt(txt手配_送客人数_率.Text));
+					lngValue = Check_CInt(lbl手配_送客人数.Text) * Check_CInt(txt手配_送客人数_率.Text);
 					txt手配_送客人数_手数.Text = lngValue.ToString("#,##0");
 					//集計する
 					Disp_Sum手配会社_手数料();
