@@ -123,7 +123,7 @@ namespace H7804RS
 			this.txt売掛その他.Text = Conversions.ToInteger(DR["KAI_URIKAKE"]).ToString("#,##0");       //売掛金・その他
 			this.txtGOZITU.Text = Conversions.ToInteger(DR["KAI_GOZITU"]).ToString("#,##0");         //御々釣
 			this.txtGOZITU_FR.Text = Conversions.ToInteger(DR["KAI_GOZITU_FR"]).ToString("#,##0");      //御釣入
-			this.lblTanto_NM.Text = GetNM(RuntimeHelpers.GetObjectValue(DR["TANTO"]), "TANTO");
+			this.lblTanto_NM.Text = GetNM(DR["TANTO"], "TANTO");
 			this.chk食事1.Checked = Conversions.ToBoolean(DR["SYO1_FLG"]);        //手配商品フラグ  1
 			this.chk食事2.Checked = Conversions.ToBoolean(DR["SYO2_FLG"]);        //手配商品フラグ  2
 			this.chk食事3.Checked = Conversions.ToBoolean(DR["SYO3_FLG"]);        //手配商品フラグ  3
@@ -150,8 +150,7 @@ namespace H7804RS
 			this.chk他6.Checked = Conversions.ToBoolean(DR["TA6_FLG"]);    //手配商品フラグ  6
 			this.txt摘要10.Text = DR["KAI_TEKIYOU"].ToString();                     //摘要
 			lblTotalNo.Text = dtbSub.Rows.Count.ToString();
-			DataRow DR1 = DR2;
-			lblReverseSubNo.Text = (dtbSub.Rows.Count - Conversions.ToInteger(DR1["SUBNO"]) + 1).ToString();
+			lblReverseSubNo.Text = (dtbSub.Rows.Count - Conversions.ToInteger(DR2["SUBNO"]) + 1).ToString();
 			this.txt送客売上.Text = Conversions.ToInteger(DR2["SOU_URI_KIN"]).ToString("#,##0");  //送客売上
 			this.txt送客売上_率.Text = DR2["SOU_URI_RITU"].ToString();    //送客売上手数料率
 			this.txt送客売上_手数.Text = Conversions.ToInteger(DR2["SOU_URI_TESU"]).ToString("#,##0");   //送客売上手数料

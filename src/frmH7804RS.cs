@@ -23,10 +23,9 @@ namespace H7804RS
             Load += frmH7804RS_Load;
             InitializeComponent();
 
-            frmH7804RS f = this;
-            f.KeyPreview = true;
-            f.ControlBox = false;
-            f.Text = "会計入力 " + ProductName + "   Ver. " + ProductVersion;
+            KeyPreview = true;
+            ControlBox = false;
+            Text = "会計入力 " + ProductName + "   Ver. " + ProductVersion;
 
             // The sequence number comes from the command line when the form is started directly;
             // the other constructors overwrite it.
@@ -399,7 +398,7 @@ namespace H7804RS
         /// </summary>
         private void RunningMsg(string strMsg)
         {
-            if (Operators.CompareString(strMsg, "", false) != 0)
+            if (!string.IsNullOrEmpty(strMsg))
             {
                 LabelRunMsg.Text = strMsg;
                 LabelRunMsg.Visible = true;
