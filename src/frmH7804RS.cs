@@ -278,7 +278,7 @@ namespace H7804RS
                             // Reverting to reservation-confirmed is allowed only when the shown
                             // status is 4 (settled); any other value, including an empty label
                             // that converts to something else, is refused here.
-                            if (Check_CInt(lblStatus.Text) != 4)
+                            if (Check_CInt(lblStatus.Text) != (int)YoyakuStatus.会計確定)
                             {
                                 str = "会計確定データではありません。";
                                 MessageBox.Show(str, "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -302,7 +302,7 @@ namespace H7804RS
                         {
                             // Settling is refused when the status is already 4, so the database is
                             // not updated twice for the same booking.
-                            if (Check_CInt(lblStatus.Text) == 4)
+                            if (Check_CInt(lblStatus.Text) == (int)YoyakuStatus.会計確定)
                             {
                                 str = "既に会計確定されています。";
                                 MessageBox.Show(str, "確認", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
