@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic.CompilerServices;
-using System.Data;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;

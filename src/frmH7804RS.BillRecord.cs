@@ -1,7 +1,4 @@
-using System;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace H7804RS
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;

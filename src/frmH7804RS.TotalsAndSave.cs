@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using clsCommDB;
 using cls共通処理;
 using GrapeCity.ActiveReports;
 
