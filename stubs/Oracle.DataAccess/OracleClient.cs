@@ -12,53 +12,53 @@ namespace Oracle.DataAccess.Client
 {
     public class OracleConnection : IDisposable
     {
-        internal MySqlConnection c = new MySqlConnection();
-        internal MySqlTransaction tx;
-        private string s;
+        internal MySqlConnection mysql = new MySqlConnection();
+        internal MySqlTransaction openTransaction;
+        private string connectionString;
         public OracleConnection() { }
         public OracleConnection(string connStr) { ConnectionString = connStr; }
         // User Id / Password / Data Source are MySqlConnector aliases; Oracle uses the user's own schema.
         public string ConnectionString
         {
-            get { return s; }
+            get { return connectionString; }
             set
             {
                 var b = new MySqlConnectionStringBuilder(value);
                 if (string.IsNullOrEmpty(b.Database)) b.Database = b.UserID;
-                c.ConnectionString = b.ConnectionString;
-                s = value;
+                mysql.ConnectionString = b.ConnectionString;
+                connectionString = value;
             }
         }
-        public ConnectionState State => c.State;
-        public void Open() => c.Open();
-        public void Close() { tx = null; c.Close(); }
-        public OracleTransaction BeginTransaction() => new OracleTransaction(this, tx = c.BeginTransaction());
-        public void Dispose() => c.Dispose();
+        public ConnectionState State => mysql.State;
+        public void Open() => mysql.Open();
+        public void Close() { openTransaction = null; mysql.Close(); }
+        public OracleTransaction BeginTransaction() => new OracleTransaction(this, openTransaction = mysql.BeginTransaction());
+        public void Dispose() => mysql.Dispose();
     }
 
     public class OracleTransaction : IDisposable
     {
-        private OracleConnection n;
-        private MySqlTransaction t;
-        internal OracleTransaction(OracleConnection conn, MySqlTransaction tran) { n = conn; t = tran; }
-        private void End() { if (n.tx == t) n.tx = null; }
-        public void Commit() { t.Commit(); End(); }
-        public void Rollback() { t.Rollback(); End(); }
-        public void Dispose() { t.Dispose(); End(); }
+        private OracleConnection connection;
+        private MySqlTransaction transaction;
+        internal OracleTransaction(OracleConnection conn, MySqlTransaction tran) { connection = conn; transaction = tran; }
+        private void Detach() { if (connection.openTransaction == transaction) connection.openTransaction = null; }
+        public void Commit() { transaction.Commit(); Detach(); }
+        public void Rollback() { transaction.Rollback(); Detach(); }
+        public void Dispose() { transaction.Dispose(); Detach(); }
     }
 
     public class OracleParameter
     {
-        internal string n;
-        internal object v;
-        public OracleParameter(string name, object value) { n = name; v = value; }
+        internal string name;
+        internal object value;
+        public OracleParameter(string name, object value) { this.name = name; this.value = value; }
     }
 
     public class OracleParameterCollection
     {
-        internal List<OracleParameter> l = new List<OracleParameter>();
+        internal List<OracleParameter> list = new List<OracleParameter>();
         public OracleParameter Add(string name, object value) => Add(new OracleParameter(name, value));
-        public OracleParameter Add(OracleParameter p) { l.Add(p); return p; }
+        public OracleParameter Add(OracleParameter p) { list.Add(p); return p; }
     }
 
     public class OracleCommand : IDisposable
@@ -71,69 +71,69 @@ namespace Oracle.DataAccess.Client
         public OracleCommand(string sql, OracleConnection conn) { CommandText = sql; Connection = conn; }
 
         // :NAME outside quoted literals goes on as @NAME; the command joins the connection's open transaction.
-        private MySqlCommand Make()
+        private MySqlCommand ToMySql()
         {
-            var m = new MySqlCommand(Regex.Replace(CommandText ?? "", @"('[^']*')|:(?=[\p{L}_])", x => x.Groups[1].Success ? x.Value : "@"), Connection.c, Connection.tx);
-            m.CommandType = CommandType;
-            foreach (var p in Parameters.l) m.Parameters.AddWithValue("@" + p.n.TrimStart(':'), p.v);
-            return m;
+            var cmd = new MySqlCommand(Regex.Replace(CommandText ?? "", @"('[^']*')|:(?=[\p{L}_])", x => x.Groups[1].Success ? x.Value : "@"), Connection.mysql, Connection.openTransaction);
+            cmd.CommandType = CommandType;
+            foreach (var p in Parameters.list) cmd.Parameters.AddWithValue("@" + p.name.TrimStart(':'), p.value);
+            return cmd;
         }
 
         // The whole result is read at once, so the connection is free for the next command.
         public OracleDataReader ExecuteReader()
         {
-            var t = new DataTable();
-            using (var m = Make())
-            using (var r = m.ExecuteReader())
+            var table = new DataTable();
+            using (var cmd = ToMySql())
+            using (var reader = cmd.ExecuteReader())
             {
-                for (int i = 0; i < r.FieldCount; i++)
-                    t.Columns.Add(t.Columns.Contains(r.GetName(i)) ? r.GetName(i) + i : r.GetName(i), r.GetFieldType(i));
-                var v = new object[r.FieldCount];
-                while (r.Read()) { r.GetValues(v); t.Rows.Add(v); }
+                for (int i = 0; i < reader.FieldCount; i++)
+                    table.Columns.Add(table.Columns.Contains(reader.GetName(i)) ? reader.GetName(i) + i : reader.GetName(i), reader.GetFieldType(i));
+                var values = new object[reader.FieldCount];
+                while (reader.Read()) { reader.GetValues(values); table.Rows.Add(values); }
             }
-            return new OracleDataReader(t);
+            return new OracleDataReader(table);
         }
-        public int ExecuteNonQuery() { using (var m = Make()) return m.ExecuteNonQuery(); }
-        public object ExecuteScalar() { using (var m = Make()) return m.ExecuteScalar(); }
+        public int ExecuteNonQuery() { using (var cmd = ToMySql()) return cmd.ExecuteNonQuery(); }
+        public object ExecuteScalar() { using (var cmd = ToMySql()) return cmd.ExecuteScalar(); }
         public void Dispose() { }
     }
 
     public class OracleDataReader : DbDataReader
     {
-        private DataTableReader r;
-        internal OracleDataReader(DataTable t) { r = t.CreateDataReader(); }
-        public override object this[int i] => r[i];
-        public override object this[string name] => r[name];
-        public override int Depth => r.Depth;
-        public override int FieldCount => r.FieldCount;
-        public override bool HasRows => r.HasRows;
-        public override bool IsClosed => r.IsClosed;
-        public override int RecordsAffected => r.RecordsAffected;
-        public override void Close() => r.Close();
-        public override DataTable GetSchemaTable() => r.GetSchemaTable();
-        public override bool NextResult() => r.NextResult();
-        public override bool Read() => r.Read();
-        public override bool GetBoolean(int i) => r.GetBoolean(i);
-        public override byte GetByte(int i) => r.GetByte(i);
-        public override long GetBytes(int i, long o, byte[] b, int bo, int n) => r.GetBytes(i, o, b, bo, n);
-        public override char GetChar(int i) => r.GetChar(i);
-        public override long GetChars(int i, long o, char[] b, int bo, int n) => r.GetChars(i, o, b, bo, n);
-        public override string GetDataTypeName(int i) => r.GetDataTypeName(i);
-        public override DateTime GetDateTime(int i) => r.GetDateTime(i);
-        public override decimal GetDecimal(int i) => r.GetDecimal(i);
-        public override double GetDouble(int i) => r.GetDouble(i);
-        public override IEnumerator GetEnumerator() => r.GetEnumerator();
-        public override Type GetFieldType(int i) => r.GetFieldType(i);
-        public override float GetFloat(int i) => r.GetFloat(i);
-        public override Guid GetGuid(int i) => r.GetGuid(i);
-        public override short GetInt16(int i) => r.GetInt16(i);
-        public override int GetInt32(int i) => r.GetInt32(i);
-        public override long GetInt64(int i) => r.GetInt64(i);
-        public override string GetName(int i) => r.GetName(i);
-        public override int GetOrdinal(string name) => r.GetOrdinal(name);
-        public override string GetString(int i) => r.GetString(i);
-        public override object GetValue(int i) => r.GetValue(i);
-        public override int GetValues(object[] v) => r.GetValues(v);
-        public override bool IsDBNull(int i) => r.IsDBNull(i);
+        private DataTableReader reader;
+        internal OracleDataReader(DataTable table) { reader = table.CreateDataReader(); }
+        public override object this[int i] => reader[i];
+        public override object this[string name] => reader[name];
+        public override int Depth => reader.Depth;
+        public override int FieldCount => reader.FieldCount;
+        public override bool HasRows => reader.HasRows;
+        public override bool IsClosed => reader.IsClosed;
+        public override int RecordsAffected => reader.RecordsAffected;
+        public override void Close() => reader.Close();
+        public override DataTable GetSchemaTable() => reader.GetSchemaTable();
+        public override bool NextResult() => reader.NextResult();
+        public override bool Read() => reader.Read();
+        public override bool GetBoolean(int i) => reader.GetBoolean(i);
+        public override byte GetByte(int i) => reader.GetByte(i);
+        public override long GetBytes(int i, long dataOffset, byte[] buffer, int bufferOffset, int length) => reader.GetBytes(i, dataOffset, buffer, bufferOffset, length);
+        public override char GetChar(int i) => reader.GetChar(i);
+        public override long GetChars(int i, long dataOffset, char[] buffer, int bufferOffset, int length) => reader.GetChars(i, dataOffset, buffer, bufferOffset, length);
+        public override string GetDataTypeName(int i) => reader.GetDataTypeName(i);
+        public override DateTime GetDateTime(int i) => reader.GetDateTime(i);
+        public override decimal GetDecimal(int i) => reader.GetDecimal(i);
+        public override double GetDouble(int i) => reader.GetDouble(i);
+        public override IEnumerator GetEnumerator() => reader.GetEnumerator();
+        public override Type GetFieldType(int i) => reader.GetFieldType(i);
+        public override float GetFloat(int i) => reader.GetFloat(i);
+        public override Guid GetGuid(int i) => reader.GetGuid(i);
+        public override short GetInt16(int i) => reader.GetInt16(i);
+        public override int GetInt32(int i) => reader.GetInt32(i);
+        public override long GetInt64(int i) => reader.GetInt64(i);
+        public override string GetName(int i) => reader.GetName(i);
+        public override int GetOrdinal(string name) => reader.GetOrdinal(name);
+        public override string GetString(int i) => reader.GetString(i);
+        public override object GetValue(int i) => reader.GetValue(i);
+        public override int GetValues(object[] values) => reader.GetValues(values);
+        public override bool IsDBNull(int i) => reader.IsDBNull(i);
     }
 }
